@@ -10,17 +10,4 @@ namespace Model {
     Warn,
     Ignore
   };
-
-  /// <summary><para>Business object for table &quot;WebShippingMethod&quot;.</para></summary>
-  [Serializable()]
-  public sealed class WebShippingMethod : WebShippingMethodDataRow {
-
-    #region Construction
-    private WebShippingMethod() : this(null) {}
-    public WebShippingMethod(DataRowBuilder pRowBuilder) : base(pRowBuilder) {
-      
-    }
-    #endregion
-
-  }
 }

@@ -1398,6 +1398,24 @@ namespace Model {
     /// </summary>
     public static EntityRelation CompanyInfo_Api2CartCred; 
 
+    /// <summary>
+    /// Relation names, as constants for the RelationProperty attribute.
+    /// </summary>
+    public static class Keys {
+      public const string CompanyInfo_WebShippingMethod = "CompanyInfo_WebShippingMethod";
+      public const string CompanyInfo_ZipCodes = "CompanyInfo_ZipCodes";
+      public const string ZipCodes_Addresses = "ZipCodes_Addresses";
+    }
+
+    /// <summary>
+    /// Relation names, as constants for the RelationProperty attribute.
+    /// </summary>
+    public static class Strings {
+      public const string CompanyInfo_InvVend = "CompanyInfo_InvVend";
+      public const string Inventory_InvVend = "Inventory_InvVend";
+      public const string Vendor_InvVend = "Vendor_InvVend";
+    }
+
 	}
 
 }

@@ -2,6 +2,7 @@ namespace Model {
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Data.Common;
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using IdeaBlade.Util;

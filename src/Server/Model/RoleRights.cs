@@ -1,6 +1,7 @@
 namespace Model {
     using System;
     using System.Data;
+    using System.Data.Common;
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using IdeaBlade.Util;

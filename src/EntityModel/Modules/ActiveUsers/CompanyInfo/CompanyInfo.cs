@@ -51,6 +51,12 @@ namespace Model {
             : base(rowBuilder) {
         }
         #endregion
+
+        /// <summary>
+        /// The mapping of this entity onto its database table.
+        /// </summary>
+        internal static readonly EntityToRdbMapping __rdbMapping = new EntityToRdbMapping();
+
         public eWebTrackingNumberRequired WebTrackingNumRequired
         {
             get
