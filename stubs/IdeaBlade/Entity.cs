@@ -47,11 +47,6 @@ namespace IdeaBlade.Persistence
       this[pColumn] = pParent[pParentColumn.ColumnName];
     }
 
-    protected void SetNull(DataColumn pColumn)
-    {
-      this[pColumn] = DBNull.Value;
-    }
-
     protected virtual void OnPropertyChanged(PropertyChangedEventArgs pArgs)
     {
       if (PropertyChanged != null) PropertyChanged(this, pArgs);

@@ -50,7 +50,7 @@ namespace IdeaBlade.Persistence
       return (Entity)GetTable(pEntityType).NewRow();
     }
 
-    /// <summary>The manager's null entity of that type: every value empty.</summary>
+    /// <summary>The manager's null entity of that type: empty strings, null or default values.</summary>
     public Entity GetNullEntity(Type pEntityType)
     {
       Entity entity;
@@ -58,6 +58,8 @@ namespace IdeaBlade.Persistence
       {
         entity = CreateEntity(pEntityType);
         entity.mIsNullEntity = true;
+        foreach (DataColumn column in entity.Table.Columns)
+          if (column.DataType == typeof(string)) entity[column] = String.Empty;
         mNullEntities.Add(pEntityType, entity);
       }
       return entity;

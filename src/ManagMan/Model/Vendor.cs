@@ -65,7 +65,7 @@ namespace Model {
     public string Address2
     {
         get {
-            return this.Addresses.Address1.Trim();
+            return this.Addresses.Address2.Trim();
         }
     }
  
