@@ -1,10 +1,12 @@
 using System;
-using IdeaBlade.Persistence;
 
 namespace AppHelper
 {
     /// <summary>
-    /// The model's start-up, run by EntityRelations.Initialize().
+    /// The model's start-up, run by EntityRelations.Initialize(). The jobs need nothing set up
+    /// before their first call: the relations are built by EntityRelations' static constructor,
+    /// the LoginManager is found by the PersistenceManager and the data source keys are read
+    /// from IdeaBlade.ibconfig when first asked for.
     /// </summary>
     public static class Initializer
     {
