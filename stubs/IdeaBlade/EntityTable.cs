@@ -76,14 +76,12 @@ namespace IdeaBlade.Persistence
   {
     public EntityColumn(Type pEntityType, string pColumnName, Type pDataType, bool pAllowDBNull, bool pIsPrimaryKey, bool pIsAutoIncrement, DataSourceAccessType pAccessType)
     {
-      EntityType = pEntityType;
       ColumnName = pColumnName;
       DataType = pDataType;
       AllowDBNull = pAllowDBNull;
       IsPrimaryKey = pIsPrimaryKey;
     }
 
-    public Type EntityType { get; private set; }
     public string ColumnName { get; private set; }
     public Type DataType { get; private set; }
     public bool AllowDBNull { get; private set; }
@@ -97,12 +95,10 @@ namespace IdeaBlade.Persistence
     {
       ParentColumns = pParentColumns;
       ChildColumns = pChildColumns;
-      Name = pName;
     }
 
     public EntityColumn[] ParentColumns { get; private set; }
     public EntityColumn[] ChildColumns { get; private set; }
-    public string Name { get; private set; }
 
     /// <summary>The row's values of those columns, or null when one is null.</summary>
     internal object[] ValuesOf(Entity pRow, EntityColumn[] pColumns)

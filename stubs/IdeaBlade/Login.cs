@@ -11,7 +11,6 @@ namespace IdeaBlade.Persistence
   {
     string UserName { get; }
     string Password { get; }
-    string Domain { get; }
   }
 
   public class LoginCredential : ILoginCredential
@@ -20,12 +19,10 @@ namespace IdeaBlade.Persistence
     {
       UserName = pUserName;
       Password = pPassword;
-      Domain = pDomain;
     }
 
     public string UserName { get; private set; }
     public string Password { get; private set; }
-    public string Domain { get; private set; }
   }
 
   /// <summary>What a login hands back: the principal that the login manager made.</summary>

@@ -27,7 +27,7 @@ namespace IdeaBlade.Persistence
       }
     }
 
-    public QueryStrategy DefaultQueryStrategy { get; set; } = QueryStrategy.Normal;
+    public QueryStrategy DefaultQueryStrategy { get { return QueryStrategy.Normal; } }
 
     /// <summary>The cache's table for that entity type, made on first use.</summary>
     public EntityTable GetTable(Type pEntityType)
@@ -51,7 +51,7 @@ namespace IdeaBlade.Persistence
     }
 
     /// <summary>The manager's null entity of that type: empty strings, null or default values.</summary>
-    public Entity GetNullEntity(Type pEntityType)
+    internal Entity GetNullEntity(Type pEntityType)
     {
       Entity entity;
       if (!mNullEntities.TryGetValue(pEntityType, out entity))

@@ -8,10 +8,7 @@ using IdeaBlade.Persistence;
 namespace IdeaBlade.Persistence
 {
   /// <summary>Names a data source, such as "default".</summary>
-  public interface IDataSourceKey
-  {
-    string Name { get; }
-  }
+  public interface IDataSourceKey {}
 }
 
 namespace IdeaBlade.Rdb
@@ -21,13 +18,11 @@ namespace IdeaBlade.Rdb
   {
     public const string ConfigFileName = "IdeaBlade.ibconfig";
 
-    public RdbKey(string pName, string pConnectionString)
+    public RdbKey(string pConnectionString)
     {
-      Name = pName;
       ConnectionString = pConnectionString;
     }
 
-    public string Name { get; private set; }
     public string ConnectionString { get; private set; }
 
     /// <summary>The rdbKey of that name in the settings file.</summary>
@@ -36,7 +31,7 @@ namespace IdeaBlade.Rdb
       string path = Path.Combine(AppContext.BaseDirectory, ConfigFileName);
       foreach (XElement key in XDocument.Load(path).Root.Elements("rdbKey"))
         if ((string)key.Attribute("name") == pName)
-          return new RdbKey(pName, key.Element("connection").Value.Trim());
+          return new RdbKey(key.Element("connection").Value.Trim());
       throw new ArgumentException("No rdbKey '" + pName + "' in " + path);
     }
   }

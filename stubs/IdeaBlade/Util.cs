@@ -9,22 +9,19 @@ namespace IdeaBlade.Util
   [AttributeUsage(AttributeTargets.All)]
   public class BindingBrowsableAttribute : Attribute
   {
-    public BindingBrowsableAttribute(bool pBrowsable) { Browsable = pBrowsable; }
-    public bool Browsable { get; private set; }
+    public BindingBrowsableAttribute(bool pBrowsable) {}
   }
 
   [AttributeUsage(AttributeTargets.Property)]
   public class DBDataTypeAttribute : Attribute
   {
-    public DBDataTypeAttribute(Type pType) { DataType = pType; }
-    public Type DataType { get; private set; }
+    public DBDataTypeAttribute(Type pType) {}
   }
 
   [AttributeUsage(AttributeTargets.Property)]
   public class MaxTextLengthAttribute : Attribute
   {
-    public MaxTextLengthAttribute(int pLength) { Length = pLength; }
-    public int Length { get; private set; }
+    public MaxTextLengthAttribute(int pLength) {}
   }
 
   public static class CryptoFns
@@ -50,8 +47,7 @@ namespace IdeaBlade.Persistence
   [AttributeUsage(AttributeTargets.Property)]
   public class RelationPropertyAttribute : Attribute
   {
-    public RelationPropertyAttribute(string pRelationName, QueryDirection pDirection) { RelationName = pRelationName; }
-    public string RelationName { get; private set; }
+    public RelationPropertyAttribute(string pRelationName, QueryDirection pDirection) {}
   }
 
   /// <summary>Marks a static method that a client may call on the server.</summary>

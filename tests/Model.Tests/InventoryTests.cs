@@ -65,6 +65,9 @@ public class InventoryTests : ModelTestBase
 
         Vendor vendor = Vendor.Create(Pm, "Acme", "Sam", Company.CompanyCode);
         InvVend invVend = InvVend.Create(Pm, Company.CompanyCode, -1, vendor.VendorCode);
+        Inventory kit = Inventory.Create(Pm, " Tool kit ", "KIT", Company.CompanyCode, 0, false, User.EmployeeId);
+        Inventory part = Inventory.Create(Pm, " Hammer ", "HAM", Company.CompanyCode, 0, false, User.EmployeeId);
+        InvKitItems kitItem = InvKitItems.Create(Pm, kit.ItemNum, part.ItemNum);
 
         Assert.True(category.CategoryCode.StartsWith("-") && sub.Id < 0 && invVend.Id < 0);
         Assert.Equal((Company.CompanyCode, "Tools"), (category.CompanyCode, category.Description));
@@ -73,6 +76,7 @@ public class InventoryTests : ModelTestBase
         Assert.Equal("Ann Lee", serial.CustomerName);
         Assert.Equal("Springfield, IL 62701", store.CityStateZip);
         Assert.Equal("Acme", invVend.VendorName);
+        Assert.Equal((1L, "KIT", "Tool kit", "HAM", "Hammer"), (kitItem.Quantity, kitItem.ParentItemNumber, kitItem.ParentDescription, kitItem.ItemNumber, kitItem.Description));
     }
 
     [Fact]
