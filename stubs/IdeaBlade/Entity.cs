@@ -68,26 +68,17 @@ namespace IdeaBlade.Persistence
     /// <summary>The cached T whose parent columns equal this row's child columns, else the null entity of T.</summary>
     protected T GetParent<T>(EntityRelation pRelation, QueryStrategy pStrategy) where T : Entity
     {
-      PersistenceManager manager = PersistenceManager;
-      object[] key = pRelation.ValuesOf(this, pRelation.ChildColumns);
-      if (key != null)
-      {
-        foreach (T parent in manager.GetTable(typeof(T)).Rows)
-          if (pRelation.Matches(parent, pRelation.ParentColumns, key)) return parent;
-      }
-      return (T)manager.GetNullEntity(typeof(T));
+      foreach (T parent in pRelation.Related(this, pRelation.ChildColumns, PersistenceManager.GetTable(typeof(T)), pRelation.ParentColumns))
+        return parent;
+      return (T)PersistenceManager.GetNullEntity(typeof(T));
     }
 
     /// <summary>The cached T rows whose child columns equal this row's parent columns.</summary>
     protected ReadOnlyEntityList<T> GetManagedChildren<T>(EntityRelation pRelation) where T : Entity
     {
       var children = new System.Collections.Generic.List<T>();
-      object[] key = pRelation.ValuesOf(this, pRelation.ParentColumns);
-      if (key != null)
-      {
-        foreach (T child in PersistenceManager.GetTable(typeof(T)).Rows)
-          if (pRelation.Matches(child, pRelation.ChildColumns, key)) children.Add(child);
-      }
+      foreach (T child in pRelation.Related(this, pRelation.ParentColumns, PersistenceManager.GetTable(typeof(T)), pRelation.ChildColumns))
+        children.Add(child);
       return new ReadOnlyEntityList<T>(children);
     }
   }

@@ -100,8 +100,17 @@ namespace IdeaBlade.Persistence
     public EntityColumn[] ParentColumns { get; private set; }
     public EntityColumn[] ChildColumns { get; private set; }
 
+    /// <summary>The rows of the table whose pToColumns equal the row's pFromColumns.</summary>
+    internal System.Collections.Generic.IEnumerable<Entity> Related(Entity pRow, EntityColumn[] pFromColumns, DataTable pTable, EntityColumn[] pToColumns)
+    {
+      object[] key = ValuesOf(pRow, pFromColumns);
+      if (key == null) yield break;
+      foreach (Entity row in pTable.Rows)
+        if (Matches(row, pToColumns, key)) yield return row;
+    }
+
     /// <summary>The row's values of those columns, or null when one is null.</summary>
-    internal object[] ValuesOf(Entity pRow, EntityColumn[] pColumns)
+    private static object[] ValuesOf(Entity pRow, EntityColumn[] pColumns)
     {
       object[] values = new object[pColumns.Length];
       for (int i = 0; i < pColumns.Length; i++)
@@ -112,7 +121,7 @@ namespace IdeaBlade.Persistence
       return values;
     }
 
-    internal bool Matches(Entity pRow, EntityColumn[] pColumns, object[] pKey)
+    private static bool Matches(Entity pRow, EntityColumn[] pColumns, object[] pKey)
     {
       object[] values = ValuesOf(pRow, pColumns);
       if (values == null) return false;

@@ -16,7 +16,7 @@ namespace IdeaBlade.Rdb
   /// <summary>A relational data source: its connection string comes from IdeaBlade.ibconfig beside the model.</summary>
   public class RdbKey : IDataSourceKey
   {
-    public const string ConfigFileName = "IdeaBlade.ibconfig";
+    private const string ConfigFileName = "IdeaBlade.ibconfig";
 
     public RdbKey(string pConnectionString)
     {
@@ -26,7 +26,7 @@ namespace IdeaBlade.Rdb
     public string ConnectionString { get; private set; }
 
     /// <summary>The rdbKey of that name in the settings file.</summary>
-    public static RdbKey Read(string pName)
+    internal static RdbKey Read(string pName)
     {
       string path = Path.Combine(AppContext.BaseDirectory, ConfigFileName);
       foreach (XElement key in XDocument.Load(path).Root.Elements("rdbKey"))
