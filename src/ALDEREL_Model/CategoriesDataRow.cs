@@ -35,7 +35,7 @@ namespace Model {
       entity.AddToManager(); //must be added to manager before parent\child property are set
       entity.Description = Description;
       entity.DepartmentCode = mDefaultDepartment;
-      entity.CompanyCode = CommonUser.CurrentUser.CompanyCode;
+      entity.CompanyCode = mCompany;
       return entity;
     }
     #endregion

@@ -40,7 +40,7 @@ public class InventoryTests : ModelTestBase
     {
         Departments department = New<Departments>(Departments.DepartmentCodeEntityColumn);
         department.Description = "Garden";
-        Categories category = Categories.Create(Pm, "Tools", 0, department.DepartmentCode, Company.CompanyCode);
+        Categories category = Categories.Create(Pm, "Tools", 0, department.DepartmentCode, 77);
         SubCategory sub = SubCategory.Create(Pm, "Rakes", Company.CompanyCode);
         sub.CategoryCode = category.CategoryCode;
 
@@ -70,7 +70,7 @@ public class InventoryTests : ModelTestBase
         InvKitItems kitItem = InvKitItems.Create(Pm, kit.ItemNum, part.ItemNum);
 
         Assert.True(category.CategoryCode.StartsWith("-") && sub.Id < 0 && invVend.Id < 0);
-        Assert.Equal((Company.CompanyCode, "Tools"), (category.CompanyCode, category.Description));
+        Assert.Equal((77L, "Tools"), (category.CompanyCode, category.Description));
         Assert.Equal((1m, false, ""), (invVend.CaseQty, invVend.ByCaseOnly, invVend.VendBarcode));
         Assert.Equal(("Tools", "Garden"), (sub.CategoryName, sub.DepartmentName));
         Assert.Equal("Ann Lee", serial.CustomerName);
