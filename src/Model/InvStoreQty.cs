@@ -80,8 +80,8 @@ namespace Model {
                 invStoreQuantity.LastRcvd = System.DateTime.Now;
             }
             invStoreQuantity.CompanyCode = CompanyCode;
-			invStoreQuantity.Min = (decimal)Min;
-			invStoreQuantity.Max = (decimal)Max;
+			invStoreQuantity.Min = Min;
+			invStoreQuantity.Max = Max;
 			invStoreQuantity.OnOrderQty = 0;
 			invStoreQuantity.IsWebOnly = false;
 		    return invStoreQuantity;
