@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Jobs 3, 4 and 11: inventory, catalog and style grid rows; the cache rules they rest on.</summary>
+/// <summary>Inventory, catalog and style grid rows; the cache rules they rest on.</summary>
 public class InventoryTests : ModelTestBase
 {
     [Fact]

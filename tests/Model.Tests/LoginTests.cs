@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Job 2: logging in through LoginClientCore and the model's own LoginManager.</summary>
+/// <summary>Logging in through LoginClientCore and the model's own LoginManager.</summary>
 public class LoginTests : ModelTestBase
 {
     public LoginTests()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Job 10: EntityPropertyDescriptors read values off entities along property paths.</summary>
+/// <summary>EntityPropertyDescriptors read values off entities along property paths.</summary>
 public class PropertyPathTests : ModelTestBase
 {
     [Fact]

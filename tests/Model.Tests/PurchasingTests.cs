@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Jobs 5 and 6: purchasing, receiving and transfers.</summary>
+/// <summary>Purchasing, receiving and transfers.</summary>
 public class PurchasingTests : ModelTestBase
 {
     private CompanyLocation NewStore(string pName, string pStation)

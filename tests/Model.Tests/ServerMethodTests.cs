@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Job 9: the [AllowRpc] server methods, against an FTP server and the SQL Server address on this machine.</summary>
+/// <summary>The [AllowRpc] server methods, against an FTP server and the SQL Server address on this machine.</summary>
 public class ServerMethodTests : ModelTestBase
 {
     private static int FreePort()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Model.Tests;
 
-/// <summary>Jobs 7 and 8: web orders and shipping; staff and security.</summary>
+/// <summary>Web orders and shipping; staff and security.</summary>
 public class WebOrderTests : ModelTestBase
 {
     [Fact]

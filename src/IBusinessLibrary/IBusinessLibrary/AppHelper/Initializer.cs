@@ -3,8 +3,8 @@ using System;
 namespace AppHelper
 {
     /// <summary>
-    /// The model's start-up, run by EntityRelations.Initialize(). The jobs need nothing set up
-    /// before their first call: the relations are built by EntityRelations' static constructor,
+    /// The model's start-up, run by EntityRelations.Initialize(). Nothing needs setting up
+    /// before the model's first call: the relations are built by EntityRelations' static constructor,
     /// the LoginManager is found by the PersistenceManager and the data source keys are read
     /// from IdeaBlade.ibconfig when first asked for.
     /// </summary>
