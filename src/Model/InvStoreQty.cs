@@ -148,6 +148,8 @@ namespace Model {
         [AllowRpc]
         public static object UpdateQty(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs)
         {
+            if (pPrincipal == null || !pPrincipal.Identity.IsAuthenticated)
+                return "General Error: Not logged in";
             try {
                 if (pArgs.Length != 0) {
                     RealTimeInvQtyUpdate real = (RealTimeInvQtyUpdate)pArgs[0];
@@ -234,6 +236,8 @@ namespace Model {
         [AllowRpc]
         public static object UpdateField2(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs)
         {
+            if (pPrincipal == null || !pPrincipal.Identity.IsAuthenticated)
+                return "General Error: Not logged in";
             try {
                 if (pArgs.Length != 0) {
                     RealTimeInvQtyUpdate real = (RealTimeInvQtyUpdate)pArgs[0];

@@ -25,6 +25,7 @@ namespace Model {
             pPersMgr.GenerateId(tr, TransferIdEntityColumn);
             tr.AddToManager();
             tr.CreatedBy = LocationId;
+            tr.Comment = Comment;
             tr.TransferDateTime = DateTime.Now;
             tr.CompanyCode = CompanyCode;
             tr.EmployeeId = EmployeeId;

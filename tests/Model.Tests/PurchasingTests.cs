@@ -103,5 +103,6 @@ public class PurchasingTests : ModelTestBase
         TransferHeader transfer = TransferHeader.Create(Pm, "ST-1", Company.CompanyCode, User.EmployeeId, -5, -6, "note");
 
         Assert.Equal(("", "", ""), (transfer.StoreNameDestination, transfer.ShipUserName, transfer.ShipTimeShort));
+        Assert.Equal("note", transfer.Comment);
     }
 }

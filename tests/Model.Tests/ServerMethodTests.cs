@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Principal;
 using IdeaBlade.Persistence;
 using Model;
 using Xunit;
@@ -57,8 +58,10 @@ public class ServerMethodTests : ModelTestBase
         }
     }
 
+    private GenericPrincipal LoggedIn => new GenericPrincipal(new AppIdentity(User.UserName, User.EmployeeId), null);
+
     [Fact]
-    public void UpdateQtyReachesTheConfiguredServerAndReturnsItsErrorText()
+    public void UpdateQtyReachesTheConfiguredServerOnlyForALoggedInUserAndReturnsItsErrorText()
     {
         RealTimeInvQtyUpdate update = new RealTimeInvQtyUpdate { CompanyCode = Company.CompanyCode };
         update.QtyUpdate.Add(new RealTimeQtyUpdate { ItemNum = 1, InvGroupId = 2, LocationId = "ST-1", ValueChange = -1 });
@@ -67,11 +70,14 @@ public class ServerMethodTests : ModelTestBase
         try
         {
             Task<TcpClient> connection = sqlServer.AcceptTcpClientAsync();
-            string result = (string)InvStoreQuantity.UpdateQty(null, Pm, update);
+            Assert.Equal("General Error: Not logged in", InvStoreQuantity.UpdateQty(null, Pm, update));
+            Assert.Equal("General Error: Not logged in", InvStoreQuantity.UpdateField2(new GenericPrincipal(new GenericIdentity(""), null), Pm, update));
+            Assert.False(connection.IsCompleted, "a connection reached 127.0.0.1:1433");
+            string result = (string)InvStoreQuantity.UpdateQty(LoggedIn, Pm, update);
 
             Assert.True(connection.IsCompleted, "no connection reached 127.0.0.1:1433");
             Assert.StartsWith("General Error: ", result);
-            Assert.Equal("Success", InvStoreQuantity.UpdateQty(null, Pm));
+            Assert.Equal("Success", InvStoreQuantity.UpdateQty(LoggedIn, Pm));
         }
         finally
         {
